@@ -7,6 +7,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using MeldaVia;
+using STDT_Config = DittaCentralizzata.BL.STDT_Config;
 
 namespace DittaCentralizzata
 {

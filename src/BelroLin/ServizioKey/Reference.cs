@@ -284,4 +284,45 @@ namespace BelroLin.ServizioKey {
         }
     }
 
+
+    [System.Diagnostics.DebuggerStepThrough()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getCodiceDittaFromImei", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
+    public class getCodiceDittaFromImeiRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public string Imei;
+        
+        public getCodiceDittaFromImeiRequest() {
+        }
+        
+        public getCodiceDittaFromImeiRequest(string Imei) {
+            this.Imei = Imei;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThrough()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getExistCodiceDittaFromCodiceDitta", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
+    public class getExistCodiceDittaFromCodiceDittaRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public string CodiceDitta;
+        
+        public getExistCodiceDittaFromCodiceDittaRequest() {
+        }
+        
+        public getExistCodiceDittaFromCodiceDittaRequest(string CodiceDitta) {
+            this.CodiceDitta = CodiceDitta;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThrough()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getStampanti", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
+    public class getStampantiRequest {
+        
+        public getStampantiRequest() {
+        }
+    }
 }

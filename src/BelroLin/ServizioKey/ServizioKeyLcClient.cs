@@ -377,7 +377,8 @@ namespace BelroLin.ServizioKey {
         }
         
         public System.Threading.Tasks.Task<getExistCodiceDittaFromCodiceDittaResponse> getExistCodiceDittaFromCodiceDittaAsync(getExistCodiceDittaFromCodiceDittaRequest request) {
-            return base.Channel.getExistCodiceDittaFromCodiceDittaAsync(request);
+            // Mono's WCF client can't read the reply of a Task-returning operation: the synchronous one runs on a task.
+            return System.Threading.Tasks.Task.Run(() => ((IServizioKeyLc)(this)).getExistCodiceDittaFromCodiceDitta(request));
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]

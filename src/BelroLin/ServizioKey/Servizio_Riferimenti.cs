@@ -417,4 +417,70 @@ namespace BelroLin.ServizioKey {
             }
         }
     }
+    
+    /// <remarks/>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [global::System.SerializableAttribute()]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.Runtime.Serialization.DataContractAttribute(Name="STDT_Stampe", Namespace="http://schemas.datacontract.org/2004/07/KeyServices")]
+    public partial class STDT_Stampe : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        [global::System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        /// <remarks/>
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [global::System.SerializableAttribute()]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.Runtime.Serialization.DataContractAttribute(Name="STDT_Stampanti", Namespace="http://schemas.datacontract.org/2004/07/KeyServices")]
+    public partial class STDT_Stampanti : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        [global::System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        /// <remarks/>
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [global::System.SerializableAttribute()]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.Runtime.Serialization.DataContractAttribute(Name="STDT_LICENZE", Namespace="http://schemas.datacontract.org/2004/07/KeyServices")]
+    public partial class STDT_LICENZE : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        [global::System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        /// <remarks/>
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+    }
 }

@@ -14,7 +14,7 @@ namespace DittaCentralizzata.AL
         {
             BelroLin.ServizioKey.ServizioKeyLcClient client = new BelroLin.ServizioKey.ServizioKeyLcClient
             {
-                Endpoint = {Address = new System.ServiceModel.EndpointAddress("https://www.servizi.example/keys-services/ServizioKeyLc.svc")},
+                Endpoint = {Address = new System.ServiceModel.EndpointAddress(GL.GlobalStatic.LicenzaUrlServizio)},
                 InnerChannel = {OperationTimeout = new TimeSpan(0, 0, 20)}
             };
 
@@ -26,7 +26,7 @@ namespace DittaCentralizzata.AL
         {
             BelroLin.ZI_Config.ZI_ConfigSoapClient client = new BelroLin.ZI_Config.ZI_ConfigSoapClient
             {
-                Endpoint = { Address = new System.ServiceModel.EndpointAddress("http://www.servizi.example/zi/Servizi/ZI_Config.asmx")},
+                Endpoint = { Address = new System.ServiceModel.EndpointAddress(GL.GlobalStatic.ZIConfig)},
                 InnerChannel = { OperationTimeout = new TimeSpan(0, 0, 20) }
             };
 

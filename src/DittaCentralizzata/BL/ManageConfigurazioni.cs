@@ -23,7 +23,7 @@ namespace DittaCentralizzata.BL
 
 
             ZI_ConfigSoapClient zi_config = ServiziInstanzaOggetti.ZIConfigClient();
-            zi_config.Endpoint.Address = new System.ServiceModel.EndpointAddress("http://www.servizi.example/zi/Servizi/ZI_Config.asmx");
+            zi_config.Endpoint.Address = new System.ServiceModel.EndpointAddress(GlobalStatic.ZIConfig);
             zi_config.InnerChannel.OperationTimeout = new TimeSpan(0, 0, 20);
 
             System.Threading.Tasks.Task<BelroLin.ZI_Config.STDT_Config[]> taskconf = ServiziInstanzaOggetti.TaskGetConfigSystem(zi_config);
@@ -353,7 +353,7 @@ namespace DittaCentralizzata.BL
                 ftp.UserName = "FTP_USER_PLACEHOLDER";
                 ftp.Password = "FTP_PASSWORD_PLACEHOLDER";
                 ftp.ServerPort = 21;
-                ftp.ServerAddress = "servizi.example";
+                ftp.ServerAddress = BelroLin.Properties.Settings.Default.ServerFtp;
 
                 ReturnDebug(null, new EventArgsString() { messaggio = "connessione ftp terminata ..." });
                 ftp.Connect();

@@ -7,6 +7,7 @@ using iTextSharp.text.pdf;
 using iTextSharp.text;
 using DittaCentralizzata.GL;
 using DittaCentralizzata.AL;
+using QRCoder;
 
 namespace DittaCentralizzata.BL
 {
@@ -23,6 +24,33 @@ namespace DittaCentralizzata.BL
             public string mac_address { get; set; }
             public string nome { get; set; }
             public string immagine { get; set; }
+        }
+
+        /// <summary>
+        /// Legge le stampanti, genera il bollo QR di ciascuna e ne stampa le etichette
+        /// </summary>
+        public static string StampaBolliStampanti()
+        {
+            List<STDT_BOLLI_STAMPANTI> ListaStampanti = new List<STDT_BOLLI_STAMPANTI>();
+            string _errore = Func_Serializer.ListFromXML<STDT_BOLLI_STAMPANTI>(ref ListaStampanti, GlobalStatic.FileBolliStampanti);
+            if (_errore.Length > 0) { throw new Exception(_errore); }
+
+            List<TRACCIATO_STAMPA_BOLLI> ListaBolli = new List<TRACCIATO_STAMPA_BOLLI>();
+            foreach (STDT_BOLLI_STAMPANTI stampante in ListaStampanti)
+            {
+                // Il QR porta i campi della stampante separati da '|', nell'ordine della classe.
+                string _testo = string.Join("|", stampante.ID, stampante.nome_identificativo, stampante.mac_address, stampante.pin, stampante.tipo_stampa, stampante.velocita, stampante.shift, stampante.rvt, stampante.rvp, stampante.pausa);
+                string _immagine = Path.Combine(GlobalStatic.PathBolliImage, "BOLLO_" + (ListaBolli.Count + 1).ToString() + ".png");
+                using (QRCodeGenerator _generatore = new QRCodeGenerator())
+                using (QRCodeData _qr = _generatore.CreateQrCode(_testo, QRCodeGenerator.ECCLevel.Q))
+                {
+                    File.WriteAllBytes(_immagine, new PngByteQRCode(_qr).GetGraphic(10));
+                }
+
+                ListaBolli.Add(new TRACCIATO_STAMPA_BOLLI { mac_address = stampante.mac_address, nome = stampante.nome_identificativo, immagine = _immagine });
+            }
+
+            return StampaEtichetteBolliStampanti(ListaBolli);
         }
 
         public static string StampaEtichetteBolliStampanti(List<TRACCIATO_STAMPA_BOLLI> ListaBolli)
@@ -53,10 +81,12 @@ namespace DittaCentralizzata.BL
                         var _chiave = form.Fields.Keys.Where(a => a.Contains(_nome_field_bollo)).FirstOrDefault();
                         // With more items than @BOLLO_n fields the key is null and this throws,
                         // and the whole print fails.
-                        var details = form.GetFieldPositions(_chiave).First();                        
-                        // Top is passed as the Y value; InserisciImmagine subtracts the scaled
+                        // The positions come as {page, llx, lly, urx, ury} for each widget of the
+                        // field; the first widget's are used.
+                        float[] details = form.GetFieldPositions(_chiave);
+                        // Top (ury) is passed as the Y value; InserisciImmagine subtracts the scaled
                         // height so the image hangs down from the field's top edge.
-                        InserisciImmagine(tracciato.immagine, stamper, details.position.Left, details.position.Top, details.position.Width, details.position.Height);
+                        InserisciImmagine(tracciato.immagine, stamper, details[1], details[4], details[3] - details[1], details[4] - details[2]);
                         // Exact match, so address and name fields cannot carry ",STR#" or
                         // ",FDATE#" suffixes and those options never apply here.
                         SostituisciPdfForm(form.Fields.Keys.Where(a => a == _nome_field_address).ToList(), tracciato.mac_address, form, 0);

@@ -21,8 +21,8 @@ namespace DittaCentralizzata.GL
         /// Used as the access timeout for the remote services; the unit is not fixed here.
         /// </summary>
         public const int ServicesAccessTimeout = 20;
-        public const string LicenzaUrlServizio = "https://www.keyservice.example/keys-services/ServizioKeyLc.svc";
-        public const string ZIConfig = "http://www.keyservice.example/zi/Servizi/ZI_Config.asmx";
+        public static string LicenzaUrlServizio { get { return BelroLin.Properties.Settings.Default.LicenzaUrlServizio; } }
+        public static string ZIConfig { get { return BelroLin.Properties.Settings.Default.ZIConfig; } }
         /// <summary>
         /// path base della directory di esecuzione
         /// </summary>

@@ -1,0 +1,51 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.IO;
+using MeldaVia;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace DittaCentralizzata.Tests
+{
+    /// <summary>
+    /// Starts the stand-in servers once, on a catalogue written here, with the company code set.
+    /// </summary>
+    public class Servizi : IDisposable
+    {
+        public const string Ditta = "123456";
+        public readonly string RadiceFtp = Path.Combine(Path.GetTempPath(), "ftp_" + Guid.NewGuid().ToString("N"));
+        private readonly ServiziStandIn.ServiziStandIn standin;
+
+        public Servizi()
+        {
+            string catalogo = Path.Combine(Path.GetTempPath(), "catalogo_" + Guid.NewGuid().ToString("N") + ".xml");
+            List<STDT_Config> lista = new List<STDT_Config>
+            {
+                new STDT_Config { GRUPPO = "GENERALE", CHIAVE = "LINGUA", Descrizione = "Lingua", Vincolo = "IT|EN", Valore = "IT", App = "ZE", Ordine = 2 },
+                new STDT_Config { GRUPPO = "GENERALE", CHIAVE = "LOGO", Descrizione = "Logo", Vincolo = "0|1", Valore = "1", App = "ZE", Ordine = 1 },
+                new STDT_Config { GRUPPO = "GENERALE", CHIAVE = "MAGAZZINO", Descrizione = "Magazzino", Vincolo = "", Valore = "01", App = "ZE", Ordine = 3 },
+                new STDT_Config { GRUPPO = "ORDINI", CHIAVE = "SCONTO", Descrizione = "Sconto", Vincolo = "", Valore = "10", App = "ZE", Ordine = 4 },
+            };
+            Func_Serializer.ListToXML(ref lista, catalogo);
+            standin = new ServiziStandIn.ServiziStandIn(catalogo, RadiceFtp, 8732);
+            // Under the test host Mono reads application settings from the host's own config:
+            // those of the stand-in config come in from the test assembly's.
+            ClientSettingsSection impostazioni = (ClientSettingsSection)ConfigurationManager.GetSection("applicationSettings/BelroLin.Properties.Settings");
+            foreach (SettingElement impostazione in impostazioni.Settings)
+            {
+                BelroLin.Properties.Settings.Default[impostazione.Name] = impostazione.Value.ValueXml.InnerText;
+            }
+            BelroLin.Properties.Settings.Default.SettingCodiceDitta = Ditta;
+        }
+
+        public void Dispose()
+        {
+            standin.Dispose();
+        }
+    }
+
+    [CollectionDefinition("Servizi")]
+    public class ServiziCollection : ICollectionFixture<Servizi> { }
+}
