@@ -27,7 +27,7 @@ namespace DittaCentralizzata
             this.dg_configurazioni_nuove.AllowUserToAddRows = false;
             this.dg_configurazioni_nuove.AllowUserToDeleteRows = false;
             this.dg_configurazioni_nuove.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
-            this.dg_configurazioni_nuove.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
+            this.dg_configurazioni_nuove.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
             this.dg_configurazioni_nuove.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dg_configurazioni_nuove.Location = new System.Drawing.Point(12, 12);
             this.dg_configurazioni_nuove.Name = "dg_configurazioni_nuove";

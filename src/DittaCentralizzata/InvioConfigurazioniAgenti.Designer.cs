@@ -20,6 +20,7 @@ namespace DittaCentralizzata
             this.chk_lista_utenti = new System.Windows.Forms.CheckedListBox();
             this.btn_invia_configurazioni = new System.Windows.Forms.Button();
             this.txt_messaggi = new System.Windows.Forms.TextBox();
+            this.btn_chiudi = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
             // chk_lista_utenti
@@ -54,11 +55,24 @@ namespace DittaCentralizzata
             this.txt_messaggi.Size = new System.Drawing.Size(452, 397);
             this.txt_messaggi.TabIndex = 2;
             // 
+            // btn_chiudi
+            // 
+            this.btn_chiudi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.btn_chiudi.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.btn_chiudi.Location = new System.Drawing.Point(570, 415);
+            this.btn_chiudi.Name = "btn_chiudi";
+            this.btn_chiudi.Size = new System.Drawing.Size(100, 23);
+            this.btn_chiudi.TabIndex = 3;
+            this.btn_chiudi.Text = "CHIUDI";
+            this.btn_chiudi.UseVisualStyleBackColor = true;
+            // 
             // InvioConfigurazioniAgenti
             // 
+            this.CancelButton = this.btn_chiudi;
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(682, 421);
+            this.ClientSize = new System.Drawing.Size(682, 450);
+            this.Controls.Add(this.btn_chiudi);
             this.Controls.Add(this.txt_messaggi);
             this.Controls.Add(this.btn_invia_configurazioni);
             this.Controls.Add(this.chk_lista_utenti);
@@ -76,5 +90,6 @@ namespace DittaCentralizzata
         private System.Windows.Forms.CheckedListBox chk_lista_utenti;
         private System.Windows.Forms.Button btn_invia_configurazioni;
         private System.Windows.Forms.TextBox txt_messaggi;
+        private System.Windows.Forms.Button btn_chiudi;
     }
 }

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Configuration;
 using System.IO;
+using DittaCentralizzata.GL;
 using MeldaVia;
 using Xunit;
 
@@ -38,6 +39,37 @@ namespace DittaCentralizzata.Tests
                 BelroLin.Properties.Settings.Default[impostazione.Name] = impostazione.Value.ValueXml.InnerText;
             }
             BelroLin.Properties.Settings.Default.SettingCodiceDitta = Ditta;
+        }
+
+        /// <summary>
+        /// Empties the company folder beside the executable and writes its defaults.
+        /// </summary>
+        public void NuovaDitta(params STDT_CONFIGURAZIONI_DEFAULT[] predefinite)
+        {
+            string cartella = Path.Combine(GlobalStatic.Applicationpath, Ditta);
+            if (Directory.Exists(cartella)) { Directory.Delete(cartella, true); }
+            List<STDT_CONFIGURAZIONI_DEFAULT> lista = new List<STDT_CONFIGURAZIONI_DEFAULT>(predefinite);
+            Func_Serializer.ListToXML(ref lista, GlobalStatic.FileConfigurazioniDefault);
+        }
+
+        public static STDT_CONFIGURAZIONI_DEFAULT Predefinita(string gruppo, string chiave, string vincolo, string valore, long ordine)
+        {
+            return new STDT_CONFIGURAZIONI_DEFAULT { GRUPPO = gruppo, CHIAVE = chiave, Descrizione = chiave, Vincolo = vincolo, ValoreDefault = valore, App = "ZE", Ordine = ordine };
+        }
+
+        /// <summary>The catalogue's keys as company defaults.</summary>
+        public static STDT_CONFIGURAZIONI_DEFAULT[] Catalogo
+        {
+            get
+            {
+                return new[]
+                {
+                    Predefinita("GENERALE", "LOGO", "0|1", "1", 1),
+                    Predefinita("GENERALE", "LINGUA", "IT|EN", "IT", 2),
+                    Predefinita("GENERALE", "MAGAZZINO", "", "01", 3),
+                    Predefinita("ORDINI", "SCONTO", "", "10", 4),
+                };
+            }
         }
 
         public void Dispose()
