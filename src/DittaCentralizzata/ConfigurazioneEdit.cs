@@ -27,6 +27,7 @@ namespace DittaCentralizzata
             bool vincolo = configurazione.VincoloArray != null && configurazione.VincoloArray.Count > 0;
             cmb_valore.Visible = vincolo;
             txt_valore.Visible = !vincolo;
+            ActiveControl = vincolo ? (Control)cmb_valore : txt_valore;
             if (vincolo)
             {
                 cmb_valore.Items.AddRange(configurazione.VincoloArray.ToArray());
