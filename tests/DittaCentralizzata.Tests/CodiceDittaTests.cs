@@ -14,6 +14,26 @@ namespace DittaCentralizzata.Tests
         }
 
         [Fact]
+        public void SetSettingDitta_salva_ditta_e_codice_controllo_nelle_impostazioni_utente()
+        {
+            string ditta = ApplicationStatic.SettingDitta;
+            string controllo = ApplicationStatic.SettingControllo;
+            try
+            {
+                ApplicationStatic.SetSettingDitta("654321", ApplicationStatic.GeneraCodiceControllo("654321"));
+                BelroLin.Properties.Settings.Default.Reload();
+
+                Assert.Equal("654321", ApplicationStatic.SettingDitta);
+                Assert.Equal("J0H", ApplicationStatic.SettingControllo);
+            }
+            finally
+            {
+                ApplicationStatic.SetSettingDitta(ditta, controllo);
+                Servizi.ImpostazioniStandIn();
+            }
+        }
+
+        [Fact]
         public void GeneraCodiceControllo_un_carattere_per_ogni_coppia_di_cifre()
         {
             // (1,1,4) -> 114 % 36 = 6; (2,2,5) -> 225 % 36 = 9; (3,3,6) -> 336 % 36 = 12 -> 'C'

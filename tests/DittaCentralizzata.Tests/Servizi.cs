@@ -31,14 +31,21 @@ namespace DittaCentralizzata.Tests
             };
             Func_Serializer.ListToXML(ref lista, catalogo);
             standin = new ServiziStandIn.ServiziStandIn(catalogo, RadiceFtp, 8732);
-            // Under the test host Mono reads application settings from the host's own config:
-            // those of the stand-in config come in from the test assembly's.
+            ImpostazioniStandIn();
+            BelroLin.Properties.Settings.Default.SettingCodiceDitta = Ditta;
+        }
+
+        /// <summary>
+        /// Under the test host Mono reads application settings from the host's own config:
+        /// those of the stand-in config come in from the test assembly's (again after a Reload).
+        /// </summary>
+        public static void ImpostazioniStandIn()
+        {
             ClientSettingsSection impostazioni = (ClientSettingsSection)ConfigurationManager.GetSection("applicationSettings/BelroLin.Properties.Settings");
             foreach (SettingElement impostazione in impostazioni.Settings)
             {
                 BelroLin.Properties.Settings.Default[impostazione.Name] = impostazione.Value.ValueXml.InnerText;
             }
-            BelroLin.Properties.Settings.Default.SettingCodiceDitta = Ditta;
         }
 
         /// <summary>
