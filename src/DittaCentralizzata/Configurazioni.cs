@@ -42,7 +42,8 @@ namespace DittaCentralizzata
             if (ApplicationStatic.SettingDitta == null || ApplicationStatic.SettingDitta.Trim().Length == 0)
             {
                 MessageBox.Show("Codice Ditta non valido!", "Errore", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                Close();
+                // Under Mono an MDI child can't close during its own Load: it closes after it.
+                BeginInvoke(new MethodInvoker(Close));
                 return;
             }
 

@@ -162,5 +162,47 @@ namespace DittaCentralizzata.Tests
             }
             chiudi.Dispose();
         }
+
+        [Fact]
+        public void Configurazioni_senza_codice_ditta_si_chiude_e_il_main_resta()
+        {
+            int errori = 0;
+            Timer chiudi = new Timer { Interval = 100 };
+            chiudi.Tick += (s, e) =>
+            {
+                foreach (Form dialogo in Application.OpenForms.Cast<Form>().Where(f => f.Text == "Errore").ToList())
+                {
+                    errori++;
+                    dialogo.Close();
+                }
+            };
+            chiudi.Start();
+            BelroLin.Properties.Settings.Default.SettingCodiceDitta = "";
+            try
+            {
+                using (MDIMain main = new MDIMain())
+                {
+                    main.Show();
+                    main.MainMenuStrip.Items[1].PerformClick();
+                    Application.DoEvents();
+
+                    Assert.Equal(1, errori);
+                    Assert.Null(main.childF_Configurazioni);
+                    Assert.True(main.Visible);
+                    Assert.Empty(main.MdiChildren);
+
+                    // the menu opens the screen again
+                    main.MainMenuStrip.Items[1].PerformClick();
+                    Application.DoEvents();
+                    Assert.Equal(2, errori);
+                    Assert.Null(main.childF_Configurazioni);
+                }
+            }
+            finally
+            {
+                BelroLin.Properties.Settings.Default.SettingCodiceDitta = Servizi.Ditta;
+                chiudi.Dispose();
+            }
+        }
     }
 }
