@@ -292,6 +292,7 @@ namespace DittaCentralizzata
                 // reloading.
                 dg_configurazioni_chiavi.CurrentCell = dg_configurazioni_chiavi[3, indice_colonna_chiavi];
             }
+            edit_form.Dispose();
         }
 
         private void cmb_lista_utenti_SelectedIndexChanged(object sender, EventArgs e)

@@ -22,9 +22,11 @@ namespace MeldaVia
             try
             {
                 XmlSerializer deserializer = new XmlSerializer(typeof(List<T>));
-                TextReader textReader = new StreamReader(FilePath, Encoding.UTF8);
-                L = (List<T>)deserializer.Deserialize(textReader);
-                textReader.Close();
+                using (TextReader textReader = new StreamReader(FilePath, Encoding.UTF8))
+                {
+                    L = (List<T>)deserializer.Deserialize(textReader);
+                    textReader.Close();
+                }
             }
             catch (Exception Exc)
             {
@@ -51,9 +53,11 @@ namespace MeldaVia
             try
             {
                 XmlSerializer serializer = new XmlSerializer(L.GetType());
-                StreamWriter writer = new StreamWriter(new System.IO.FileStream(FilePath, System.IO.FileMode.Create), System.Text.Encoding.UTF8);
-                serializer.Serialize(writer, L);
-                writer.Close();
+                using (StreamWriter writer = new StreamWriter(new System.IO.FileStream(FilePath, System.IO.FileMode.Create), System.Text.Encoding.UTF8))
+                {
+                    serializer.Serialize(writer, L);
+                    writer.Close();
+                }
             }
             catch (Exception Exc)
             {

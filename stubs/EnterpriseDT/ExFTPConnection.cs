@@ -51,7 +51,7 @@ namespace EnterpriseDT.Net.Ftp
 
         public void UploadFile(string localPath, string remoteFile)
         {
-            client.UploadFile(localPath, remoteFile, FtpRemoteExists.Overwrite);
+            client.UploadFile(localPath, remoteFile, FtpRemoteExists.NoCheck);
         }
 
         public void Close()

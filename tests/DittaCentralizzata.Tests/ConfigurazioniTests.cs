@@ -116,6 +116,10 @@ namespace DittaCentralizzata.Tests
             var ditta = Leggi<STDT_CONFIGURAZIONI_DITTA>(GlobalStatic.FileConfigurazioniDitta).Single();
             Assert.Equal(new[] { "SCONTO", "15" }, new[] { ditta.CHIAVE, ditta.Valore });
             Assert.Empty(Leggi<STDT_CONFIGURAZIONI_AGENTI>(GlobalStatic.FileConfigurazioniAgenti));
+
+            // A file that is not a CONF.XML leaves the company's values as they are.
+            Assert.Throws<System.Exception>(() => ManageConfigurazioni.ImportazioneConfigurazioni(GlobalStatic.FileConfigurazioniDefault));
+            Assert.Equal("15", Leggi<STDT_CONFIGURAZIONI_DITTA>(GlobalStatic.FileConfigurazioniDitta).Single().Valore);
         }
 
         [Fact]

@@ -48,6 +48,8 @@ namespace DittaCentralizzata.Tests
             Assert.Equal(new[] { "CONF_MARIO.XML" }, Directory.GetFiles(cartellaFtp).Select(Path.GetFileName));
             Assert.Equal(File.ReadAllBytes(conf), File.ReadAllBytes(Path.Combine(cartellaFtp, "CONF_MARIO.XML")));
 
+            // A second send overwrites the files on the server.
+            Assert.EndsWith("ELABORAZIONE TERMINATA CON SUCCESSO!!!!", Invia("MARIO").Last());
             Directory.Delete(cartellaFtp, true);
             Assert.StartsWith("--- errore", Invia("MARIO").Last());
         }

@@ -42,5 +42,20 @@ namespace DittaCentralizzata.Tests
                 Assert.Contains("(" + testo + ")", contenuto.ToString());
             }
         }
+
+        [Fact]
+        public void StampaBolliStampanti_fallita_rilascia_il_report()
+        {
+            List<STDT_BOLLI_STAMPANTI> stampanti = new List<STDT_BOLLI_STAMPANTI>();
+            for (int i = 1; i <= 9; i++) { stampanti.Add(new STDT_BOLLI_STAMPANTI { ID = i, nome_identificativo = "STAMPANTE " + i, mac_address = "00:00:00:00:00:0" + i }); }
+            Func_Serializer.ListToXML(ref stampanti, GlobalStatic.FileBolliStampanti);
+
+            // Nine printers, eight labels on the template: the ninth has no stamp field.
+            Assert.Throws<System.Exception>(() => Stampe.StampaBolliStampanti());
+            // A failed run leaves its images behind: cleared here for the other test.
+            foreach (string immagine in Directory.GetFiles(GlobalStatic.PathBolliImage)) { File.Delete(immagine); }
+            // As the next run's delete does on Windows, an exclusive open finds the report released.
+            File.Open(GlobalStatic.FileReportEtichetteBolliStampanti, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Dispose();
+        }
     }
 }

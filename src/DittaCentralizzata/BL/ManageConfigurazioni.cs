@@ -240,7 +240,9 @@ namespace DittaCentralizzata.BL
         {
 
             List<MeldaVia.STDT_Config> lstconfigurazioni_xml_import = new List<MeldaVia.STDT_Config>();
-            Func_Serializer.ListFromXML<MeldaVia.STDT_Config>(ref lstconfigurazioni_xml_import, file_xml_import);
+            // A file that can't be read stops the import before the values are cleared.
+            string _errore = Func_Serializer.ListFromXML<MeldaVia.STDT_Config>(ref lstconfigurazioni_xml_import, file_xml_import);
+            if (_errore.Length > 0) { throw new Exception(_errore); }
 
             List<STDT_CONFIGURAZIONI_DEFAULT> confdefault = new List<STDT_CONFIGURAZIONI_DEFAULT>();
             Func_Serializer.ListFromXML<STDT_CONFIGURAZIONI_DEFAULT>(ref confdefault, GlobalStatic.FileConfigurazioniDefault);
@@ -286,6 +288,7 @@ namespace DittaCentralizzata.BL
         /// </summary>
         public static void InvioConfigurazioni(EventHandler<EventArgsString> ReturnDebug, List<string> UtentiGenerazioneConfigurazioni)
         {
+            ExFTPConnection ftp = null;
             try
             {
                 ReturnDebug(null, new EventArgsString() { messaggio = "INIZIO GENERAZIONE FILES CONF PER AGENTE..." });
@@ -349,7 +352,7 @@ namespace DittaCentralizzata.BL
                 ReturnDebug(null, new EventArgsString() { messaggio = "INVIO FTP FILES CONF AGENTI IN SERVER NORBETOR ..." });
 
                 ReturnDebug(null, new EventArgsString() { messaggio = "connessione ftp in corso ..." });
-                ExFTPConnection ftp = GlobalStatic.FtpConnection;
+                ftp = GlobalStatic.FtpConnection;
                 ftp.UserName = "FTP_USER_PLACEHOLDER";
                 ftp.Password = "FTP_PASSWORD_PLACEHOLDER";
                 ftp.ServerPort = 21;
@@ -383,6 +386,7 @@ namespace DittaCentralizzata.BL
             }
             catch (Exception ex)
             {
+                if (ftp != null) { ftp.Dispose(); }
                 ReturnDebug(null, new EventArgsString() { messaggio = "--- errore in generazione " + ex.Message });
                 return;
             }

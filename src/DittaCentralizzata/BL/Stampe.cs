@@ -63,9 +63,11 @@ namespace DittaCentralizzata.BL
                 // The old report is removed first, so a failed run never leaves a stale report
                 // behind.
                 if (File.Exists(_pdf_report)) { File.Delete(_pdf_report); }
+                // The report's stream is released even when a label fails, so the next run can
+                // delete it.
                 using (FileStream template = File.Open(pdfTemplate, FileMode.Open, FileAccess.Read))
+                using (FileStream newFile = new FileStream(_pdf_report, FileMode.Create))
                 {
-                    FileStream newFile = new FileStream(_pdf_report, FileMode.Create);
                     PdfStamper stamper = new PdfStamper(new PdfReader(template), newFile);
                     AcroFields form = stamper.AcroFields;
                     form.GenerateAppearances = true;
@@ -76,9 +78,8 @@ namespace DittaCentralizzata.BL
                         string _nome_field_bollo = "@BOLLO_" + _index.ToString();
                         string _nome_field_address = "@ADDRESS_" + _index.ToString();
                         string _nome_field_indentificativo = "@NOME_" + _index.ToString();
-                        // Matched with Contains rather than equality, so "@BOLLO_1" also matches
-                        // "@BOLLO_10". The first key in dictionary order wins.
-                        var _chiave = form.Fields.Keys.Where(a => a.Contains(_nome_field_bollo)).FirstOrDefault();
+                        // Exact match, so "@BOLLO_1" never takes the position of "@BOLLO_10".
+                        var _chiave = form.Fields.Keys.Where(a => a == _nome_field_bollo).FirstOrDefault();
                         // With more items than @BOLLO_n fields the key is null and this throws,
                         // and the whole print fails.
                         // The positions come as {page, llx, lly, urx, ury} for each widget of the
