@@ -17,7 +17,6 @@ namespace DittaCentralizzata
 
         private void InitializeComponent()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Configurazioni));
             this.txt_codice_ditta = new System.Windows.Forms.TextBox();
             this.cmb_lista_utenti = new System.Windows.Forms.ComboBox();
             this.dg_configurazioni_gruppi = new System.Windows.Forms.DataGridView();

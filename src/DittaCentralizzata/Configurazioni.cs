@@ -26,7 +26,7 @@ namespace DittaCentralizzata
             DataGridViewCellStyle cells = new DataGridViewCellStyle();
             cells.Alignment = DataGridViewContentAlignment.MiddleLeft;
             cells.BackColor = System.Drawing.SystemColors.Window;
-            cells.Font = new Font("Tahoma", 9.5f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            cells.Font = new Font("Tahoma", 9.5f, FontStyle.Regular, GraphicsUnit.Point, 0);
             cells.ForeColor = System.Drawing.SystemColors.WindowText;
             cells.SelectionBackColor = System.Drawing.SystemColors.Highlight;
             cells.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
@@ -267,8 +267,8 @@ namespace DittaCentralizzata
 
             // Both selected row indexes are saved before the reload, because CaricaConfigurazioni
             // rebinds both grids.
-            int indice_colonna_gruppi = dg_configurazioni_gruppi.SelectedRows[0].Index;
-            int indice_colonna_chiavi = dg_configurazioni_chiavi.SelectedRows[0].Index;
+            int indice_riga_gruppi = dg_configurazioni_gruppi.SelectedRows[0].Index;
+            int indice_riga_chiavi = dg_configurazioni_chiavi.SelectedRows[0].Index;
 
             //scateno la form di modifica chiave
             ConfigurazioneEdit edit_form = new ConfigurazioneEdit(ListaConfigurazioni[dg_configurazioni_gruppi.SelectedRows[0].Index].Configurazioni[e.RowIndex], ApplicationStatic.SettingDitta, utente_in_lista);
@@ -286,11 +286,11 @@ namespace DittaCentralizzata
                 //ricarico le configurazioni
                 CaricaConfigurazioni();
 
-                dg_configurazioni_gruppi.CurrentCell = dg_configurazioni_gruppi[0, indice_colonna_gruppi];
+                dg_configurazioni_gruppi.CurrentCell = dg_configurazioni_gruppi[0, indice_riga_gruppi];
                 // Restores the cursor to the same positions after the reload. Column 3 is used as
                 // the key row's cell, and the saved indexes assume the row order is the same after
                 // reloading.
-                dg_configurazioni_chiavi.CurrentCell = dg_configurazioni_chiavi[3, indice_colonna_chiavi];
+                dg_configurazioni_chiavi.CurrentCell = dg_configurazioni_chiavi[3, indice_riga_chiavi];
             }
             edit_form.Dispose();
         }
