@@ -27,7 +27,7 @@ namespace DittaCentralizzata.AL
             BelroLin.ZI_Config.ZI_ConfigSoapClient client = new BelroLin.ZI_Config.ZI_ConfigSoapClient
             {
                 Endpoint = { Address = new System.ServiceModel.EndpointAddress(GL.GlobalStatic.ZIConfig)},
-                InnerChannel = { OperationTimeout = new TimeSpan(0, 0, 20) }
+                InnerChannel = { OperationTimeout = new TimeSpan(0, 0, GL.GlobalStatic.ServicesAccessTimeout) }
             };
 
             return client;

@@ -24,7 +24,7 @@ namespace DittaCentralizzata.BL
 
             ZI_ConfigSoapClient zi_config = ServiziInstanzaOggetti.ZIConfigClient();
             zi_config.Endpoint.Address = new System.ServiceModel.EndpointAddress(GlobalStatic.ZIConfig);
-            zi_config.InnerChannel.OperationTimeout = new TimeSpan(0, 0, 20);
+            zi_config.InnerChannel.OperationTimeout = new TimeSpan(0, 0, GlobalStatic.ServicesAccessTimeout);
 
             System.Threading.Tasks.Task<BelroLin.ZI_Config.STDT_Config[]> taskconf = ServiziInstanzaOggetti.TaskGetConfigSystem(zi_config);
             taskconf.Wait();

@@ -18,7 +18,7 @@ namespace DittaCentralizzata.GL
     class GlobalStatic
     {
         /// <summary>
-        /// Used as the access timeout for the remote services; the unit is not fixed here.
+        /// Access timeout of the remote services, in seconds.
         /// </summary>
         public const int ServicesAccessTimeout = 20;
         public static string LicenzaUrlServizio { get { return BelroLin.Properties.Settings.Default.LicenzaUrlServizio; } }
