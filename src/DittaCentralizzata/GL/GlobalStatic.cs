@@ -85,15 +85,15 @@ namespace DittaCentralizzata.GL
         {
             get
             {
-                List<string> list_path = new List<string>();
+                List<string> list_utenti = new List<string>();
                 foreach (string _s in GlobalStatic.ListUtentiConfiguratiDirectory) 
                 {
                     DirectoryInfo _dir_info = new DirectoryInfo(_s);
                     // Keeps only the last path segment, so the list holds folder names rather than
                     // full paths.
-                    list_path.Add(_dir_info.Name);
+                    list_utenti.Add(_dir_info.Name);
                 }
-                return list_path;
+                return list_utenti;
             }
         }
 
@@ -106,8 +106,7 @@ namespace DittaCentralizzata.GL
             {
                 string _name_file = "CONFIGURAZIONI_DEFAULT.XML";                
                 // Only the path is built; the XML file itself is not created or checked here.
-                string _full_path_file = Path.Combine(GlobalStatic.PathDitta, _name_file);                
-                return _full_path_file;
+                return Path.Combine(GlobalStatic.PathDitta, _name_file);
             }
         }
 
@@ -119,8 +118,7 @@ namespace DittaCentralizzata.GL
             get
             {
                 string _name_file = "CONFIGURAZIONI_DITTA.XML";
-                string _full_path_file = Path.Combine(GlobalStatic.PathDitta, _name_file);
-                return _full_path_file;
+                return Path.Combine(GlobalStatic.PathDitta, _name_file);
             }
         }
 
@@ -132,8 +130,7 @@ namespace DittaCentralizzata.GL
             get
             {
                 string _name_file = "CONFIGURAZIONI_AGENTI.XML";
-                string _full_path_file = Path.Combine(GlobalStatic.PathDitta, _name_file);
-                return _full_path_file;
+                return Path.Combine(GlobalStatic.PathDitta, _name_file);
             }
         }
         
