@@ -80,12 +80,11 @@ namespace MeldaVia
         {
             // The leading "{0:" makes the result usable with String.Format, not with ToString.
             String stNumero = "{0:0";
-            int nDecimali = NumeroDecimali;
-            if (nDecimali > 0)
+            if (NumeroDecimali > 0)
             {
                 stNumero += ".";
             }
-            for (int f = 0; f < nDecimali; f++)
+            for (int f = 0; f < NumeroDecimali; f++)
             {
                 stNumero += "0";
             }
@@ -123,12 +122,11 @@ namespace MeldaVia
         public static String GetFormatoDecimaliZero(int NumeroDecimali)
         {
             String stNumero = "{0:0";
-            int nDecimali = NumeroDecimali;
-            if (nDecimali > 0)
+            if (NumeroDecimali > 0)
             {
                 stNumero += ".";
             }
-            for (int f = 0; f < nDecimali; f++)
+            for (int f = 0; f < NumeroDecimali; f++)
             {
                 stNumero += "#";
             }
@@ -166,12 +164,11 @@ namespace MeldaVia
         public static String GetFormatoDecimaliSeparatoreMigliaia(int NumeroDecimali)
         {
             String stNumero = "{0:#,0";
-            int nDecimali = NumeroDecimali;
-            if (nDecimali > 0)
+            if (NumeroDecimali > 0)
             {
                 stNumero += ".";
             }
-            for (int f = 0; f < nDecimali; f++)
+            for (int f = 0; f < NumeroDecimali; f++)
             {
                 stNumero += "0";
             }
@@ -209,12 +206,11 @@ namespace MeldaVia
         public static String GetFormatoDecimaliZeroSeparatoreMigliaia(int NumeroDecimali)
         {
             String stNumero = "{0:#,0";
-            int nDecimali = NumeroDecimali;
-            if (nDecimali > 0)
+            if (NumeroDecimali > 0)
             {
                 stNumero += ".";
             }
-            for (int f = 0; f < nDecimali; f++)
+            for (int f = 0; f < NumeroDecimali; f++)
             {
                 stNumero += "#";
             }
@@ -299,8 +295,7 @@ namespace MeldaVia
                 int i = myString.IndexOf('-');
                 if (i == -1)
                 {
-                    Decimal d_myStr = Convert.ToDecimal(myString.Replace('.', ',').Replace("'", ""));
-                    return d_myStr;
+                    return Convert.ToDecimal(myString.Replace('.', ',').Replace("'", ""));
                 }
 
                 // Everything before the first '-' is discarded. For example, "'-3.2'" becomes
@@ -355,7 +350,7 @@ namespace MeldaVia
             {
                 if (IsDecimal(myString.Replace("'", "")))
                 {
-                    if (ConvertiADecimal(myString.Replace("'", "").ToString()) == 0)
+                    if (ConvertiADecimal(myString.Replace("'", "")) == 0)
                     {
                         myStr = "";
                     }
@@ -457,11 +452,11 @@ namespace MeldaVia
             File.Move(Da, A);
         }
 
-        public static void EliminaFile(String NomeFlie)
+        public static void EliminaFile(String NomeFile)
         {
-            if (File.Exists(NomeFlie))
+            if (File.Exists(NomeFile))
             {
-                File.Delete(NomeFlie);
+                File.Delete(NomeFile);
             }
         }
 

@@ -40,9 +40,7 @@ namespace MeldaVia
         {
             UTF8Encoding encoding = new UTF8Encoding();
 
-            byte[] data = encoding.GetBytes(value);
-
-            return data;
+            return encoding.GetBytes(value);
         }
         /// <summary>
         /// FileMode.Create overwrites any existing file. Returns "" on success.
