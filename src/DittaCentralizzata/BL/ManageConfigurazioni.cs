@@ -145,8 +145,7 @@ namespace DittaCentralizzata.BL
 
                 }
 
-                List<CONFIGURAZIONE_DITTA_UTENTE> configurazioni = configurazione_ditta.Configurazioni.OrderBy(item => { if (item.Vincolo == "0|1") { return 1; } else { return 0; } }).ToList();
-                configurazione_ditta.Configurazioni = configurazioni;
+                configurazione_ditta.Configurazioni = configurazione_ditta.Configurazioni.OrderBy(item => { if (item.Vincolo == "0|1") { return 1; } else { return 0; } }).ToList();
 
 
                 lstconfigurazioni_ditta_utente.Add(configurazione_ditta);

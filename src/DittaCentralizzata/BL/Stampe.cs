@@ -77,7 +77,7 @@ namespace DittaCentralizzata.BL
                         _index++;
                         string _nome_field_bollo = "@BOLLO_" + _index.ToString();
                         string _nome_field_address = "@ADDRESS_" + _index.ToString();
-                        string _nome_field_indentificativo = "@NOME_" + _index.ToString();
+                        string _nome_field_identificativo = "@NOME_" + _index.ToString();
                         // Exact match, so "@BOLLO_1" never takes the position of "@BOLLO_10".
                         var _chiave = form.Fields.Keys.Where(a => a == _nome_field_bollo).FirstOrDefault();
                         // With more items than @BOLLO_n fields the key is null and this throws,
@@ -91,7 +91,7 @@ namespace DittaCentralizzata.BL
                         // Exact match, so address and name fields cannot carry ",STR#" or
                         // ",FDATE#" suffixes and those options never apply here.
                         SostituisciPdfForm(form.Fields.Keys.Where(a => a == _nome_field_address).ToList(), tracciato.mac_address, form, 0);
-                        SostituisciPdfForm(form.Fields.Keys.Where(a => a == _nome_field_indentificativo).ToList(), tracciato.nome, form, 0);
+                        SostituisciPdfForm(form.Fields.Keys.Where(a => a == _nome_field_identificativo).ToList(), tracciato.nome, form, 0);
                     }
                     // Flattening bakes the values into the page, so the output is no longer an
                     // editable form.
